@@ -1,0 +1,4 @@
+using UnityEngine;
+
+public enum StateKey
+{ Null, Roll, Walk, Interact, Dead}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class anStemMusicMag : ScriptableObject
+{
+    public AudioClip[] stems;
+}
